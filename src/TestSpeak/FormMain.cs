@@ -9,11 +9,15 @@ namespace TestSpeak
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
     using GrapeCity.Win.MultiRow;
+    using IWshRuntimeLibrary;
+    using SpeechLib;
 
     public class FormMain : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         private GrapeCity.Win.MultiRow.GcMultiRow gcMultiRow1;
+        private GrapeCity.Win.MultiRow.GcMultiRow gcMultiRow2;
+        private SpeechLib.SpVoice voice = new SpeechLib.SpVoice();
         private System.Drawing.Printing.PrintDocument printDocument1;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
 
@@ -34,6 +38,19 @@ namespace TestSpeak
 
         private void FormMain_Load(object sender, EventArgs e)
         {
+            //デスクトップにショートカットを作る
+            MakeShortcut();
+
+            //最初の英語の声で話す
+            foreach (SpObjectToken token in voice.GetVoices())
+            {
+                if (System.Text.RegularExpressions.Regex.IsMatch(token.GetDescription(), "(^|- )English"))
+                {
+                    voice.Voice = token;
+                    break;
+                }
+            }
+
             //データベースのファイル名（このシステムの区切り文字にする）
             string fileName = (Application.StartupPath + AppGlobals.fileDB).Replace('\\', Path.DirectorySeparatorChar);
 
@@ -63,12 +80,62 @@ namespace TestSpeak
             AppGlobals.displyDataTable = new DataTable();
             AppGlobals.adapter.Fill(AppGlobals.displyDataTable);
             gcMultiRow1.DataSource = AppGlobals.displyDataTable;
+            gcMultiRow2.DataSource = AppGlobals.displyDataTable;
+
+            //表示中の単語の一覧を作り、一覧が変わったら作り直す
+            MakeWordList();
+            AppGlobals.displyDataTable.DefaultView.ListChanged += (s, ev) => MakeWordList();
+        }
+
+        private void MakeWordList()
+        {
+            AppGlobals.wordList.Clear();
+            foreach (DataRowView row in AppGlobals.displyDataTable.DefaultView)
+            {
+                AppGlobals.wordList.Add(row["TANGO"].ToString());
+            }
+        }
+
+        private void MakeShortcut()
+        {
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), AppGlobals.softName + ".lnk");
+            if (File.Exists(path))
+            {
+                return;
+            }
+            IWshShortcut shortcut = (IWshShortcut)new WshShell().CreateShortcut(path);
+            shortcut.TargetPath = Application.ExecutablePath;
+            shortcut.WorkingDirectory = Application.StartupPath;
+            shortcut.Description = AppGlobals.softName;
+            shortcut.IconLocation = Application.ExecutablePath + ",0";
+            shortcut.Arguments = "";
+            shortcut.Hotkey = "";
+            shortcut.WindowStyle = 1;
+            shortcut.Save();
         }
 
         private void gcMultiRow1_CellContentClick(object sender, CellEventArgs e)
         {
             switch (e.CellName)
             {
+                case "nextCell":
+                    //次の単語に移って話す。最後の次は最初に戻る
+                    if (AppGlobals.wordList.Count == 0)
+                    {
+                        break;
+                    }
+                    if (AppGlobals.countWord >= AppGlobals.wordList.Count)
+                    {
+                        AppGlobals.countWord = 0;
+                    }
+                    this.BindingContext[AppGlobals.displyDataTable].Position = AppGlobals.countWord;
+                    while (voice.Status.RunningState == SpeechRunState.SRSEIsSpeaking)
+                    {
+                        Utility.Sleep(50, true);
+                    }
+                    voice.Speak(AppGlobals.wordList[AppGlobals.countWord], SpeechVoiceSpeakFlags.SVSFlagsAsync);
+                    AppGlobals.countWord++;
+                    break;
                 case "btnAlldispCell":
                     //全表示
                     AppGlobals.displyDataTable.DefaultView.RowFilter = "";
@@ -155,6 +222,7 @@ namespace TestSpeak
         private void InitializeComponent()
         {
             this.gcMultiRow1 = new GrapeCity.Win.MultiRow.GcMultiRow();
+            this.gcMultiRow2 = new GrapeCity.Win.MultiRow.GcMultiRow();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
             this.printPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
             this.SuspendLayout();
@@ -166,6 +234,14 @@ namespace TestSpeak
             this.gcMultiRow1.TabIndex = 0;
             this.gcMultiRow1.Template = new TestSpeak.Template4();
             this.gcMultiRow1.CellContentClick += new System.EventHandler<GrapeCity.Win.MultiRow.CellEventArgs>(this.gcMultiRow1_CellContentClick);
+            // 
+            // gcMultiRow2
+            // 
+            this.gcMultiRow2.Dock = System.Windows.Forms.DockStyle.Right;
+            this.gcMultiRow2.Name = "gcMultiRow2";
+            this.gcMultiRow2.Size = new System.Drawing.Size(330, 600);
+            this.gcMultiRow2.TabIndex = 1;
+            this.gcMultiRow2.Template = new TestSpeak.Template1();
             // 
             // printDocument1
             // 
@@ -181,8 +257,9 @@ namespace TestSpeak
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1090, 600);
+            this.ClientSize = new System.Drawing.Size(1420, 600);
             this.Controls.Add(this.gcMultiRow1);
+            this.Controls.Add(this.gcMultiRow2);
             this.Name = "FormMain";
             this.Text = AppGlobals.softName;
             this.Load += new System.EventHandler(this.FormMain_Load);
