@@ -4,8 +4,8 @@ namespace TestSpeak.Tests
     using System.Diagnostics;
     using System.Drawing.Printing;
     using System.IO;
-    using System.Threading;
     using System.Linq;
+    using System.Threading;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
     using Xunit;
@@ -13,13 +13,16 @@ namespace TestSpeak.Tests
     public class FormMainTests
     {
         [Fact]
-        public void WordsFromEiwaAreListedAndChangesAreWrittenBackAtClose()
+        public void WordsFromEiwaAreListedAndWordsAddedOrChangedAreWrittenBackAtClose()
         {
             FormMain form = Ui.OpenWith(new[] { "apple", null }, new[] { "book", null });
             DataGridView grid = Ui.Grid(form, "gcMultiRow1");
             Assert.Equal(new[] { "apple", "book" }, Ui.Words(grid));
-            Ui.Cell(grid, 0, "textBoxCell3").Value = "りんご";
-            Ui.Cell(grid, 1, "checkBoxCell1").Value = true;
+            grid.Rows[0].Cells["textBoxCell3"].Value = "りんご";
+            grid.Rows[1].Cells["checkBoxCell1"].Value = true;
+            //新しい単語の行に移って入力する
+            grid.CurrentCell = grid.Rows[2].Cells["textBoxCell1"];
+            grid.Rows[2].Cells["textBoxCell1"].Value = "cherry";
             form.Close();
 
             using (FbConnection con = new FbConnection(AppGlobals.conString))
@@ -34,10 +37,13 @@ namespace TestSpeak.Tests
                     Assert.True(reader.Read());
                     Assert.Equal("book", reader.GetString(0));
                     Assert.True(reader.GetBoolean(2));
+                    Assert.True(reader.Read());
+                    Assert.Equal("cherry", reader.GetString(0));
                     Assert.False(reader.Read());
                 }
             }
         }
+
         [Fact]
         public void HeaderButtonsFilterTheWordsLoaded()
         {

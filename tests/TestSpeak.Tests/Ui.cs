@@ -1,11 +1,11 @@
 namespace TestSpeak.Tests
 {
     using System;
-    using FirebirdSql.Data.FirebirdClient;
     using System.IO;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
+    using FirebirdSql.Data.FirebirdClient;
 
     /// <summary>
     /// テストからプログラムの画面を操作する
@@ -41,12 +41,6 @@ namespace TestSpeak.Tests
         internal static DataGridView Grid(Form form, string name)
         {
             return form.Controls[name].Controls.OfType<DataGridView>().Single();
-        }
-
-        // Mono の Cells[名前] は新しい行で列を取り違えるので列の番号で引く
-        internal static DataGridViewCell Cell(DataGridView grid, int row, string column)
-        {
-            return grid.Rows[row].Cells[grid.Columns[column].Index];
         }
 
         /// <summary>
@@ -90,7 +84,7 @@ namespace TestSpeak.Tests
         {
             //最後の行は新しい単語を入力する行
             return grid.Rows.Cast<DataGridViewRow>().Take(grid.RowCount - 1)
-                .Select(r => Convert.ToString(Cell(grid, r.Index, "textBoxCell1").Value)).ToArray();
+                .Select(r => Convert.ToString(r.Cells["textBoxCell1"].Value)).ToArray();
         }
 
         /// <summary>
