@@ -68,7 +68,9 @@ namespace TestSpeak.Tests
             Ui.Click(form, "btnMadaCell");
 
             //プレビューの文書を既定のプリンター（cups-pdf）に印刷して、できた PDF の文字を読む
-            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            //cups-pdf は印刷した人の（passwd の）ホームの PDF フォルダーに書く。テストの HOME は別のフォルダー
+            string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
+            string folder = Path.Combine(home, "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
             Ui.WhileOpen("PrintPreviewDialog", () => Ui.Click(form, "buttonCellInsatu"), preview =>
             {

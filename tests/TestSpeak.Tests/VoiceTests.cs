@@ -42,21 +42,15 @@ namespace TestSpeak.Tests
         [Fact]
         public void ShortcutIsMadeOnTheDesktopAtTheFirstStartOnly()
         {
-            //このテストの間だけデスクトップにショートカットがない状態にする
+            //テストのホーム（test.runsettings）のデスクトップ。先に開いたテストが作ったショートカットを消して最初の起動にする
             string shortcut = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), AppGlobals.softName + ".lnk");
+            Assert.StartsWith(Environment.GetEnvironmentVariable("HOME"), shortcut);
             File.Delete(shortcut);
-            try
-            {
-                Ui.OpenMain().Close();
-                Assert.Contains("Exec=mono \"" + System.Windows.Forms.Application.ExecutablePath + "\"", File.ReadAllText(shortcut));
-                File.WriteAllText(shortcut, "kept");
-                Ui.OpenMain().Close();
-                Assert.Equal("kept", File.ReadAllText(shortcut));
-            }
-            finally
-            {
-                File.Delete(shortcut);
-            }
+            Ui.OpenMain().Close();
+            Assert.Contains("Exec=mono \"" + System.Windows.Forms.Application.ExecutablePath + "\"", File.ReadAllText(shortcut));
+            File.WriteAllText(shortcut, "kept");
+            Ui.OpenMain().Close();
+            Assert.Equal("kept", File.ReadAllText(shortcut));
         }
     }
 }
