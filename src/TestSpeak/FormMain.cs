@@ -237,6 +237,7 @@ namespace TestSpeak
             // 
             // gcMultiRow2
             // 
+            this.gcMultiRow2.AllowUserToAddRows = false;
             this.gcMultiRow2.Dock = System.Windows.Forms.DockStyle.Right;
             this.gcMultiRow2.Name = "gcMultiRow2";
             this.gcMultiRow2.Size = new System.Drawing.Size(330, 600);

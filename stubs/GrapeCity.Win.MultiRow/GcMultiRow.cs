@@ -1,9 +1,12 @@
 // スタブ: 市販のグリッド GrapeCity.Win.MultiRow の GcMultiRow の代わり。
 // 自分では描かず、Mono の標準コントロールで組み立てる:
-// 列ヘッダーのセルはラベルとボタン、行は DataGridView（DataField で連結、編集でき、新しい行を入力できる）。
+// 列ヘッダーのセルはラベルとボタン、行は DataGridView（DataField で連結、編集できる）。
+// 新しい単語は下の一行に入力する。Mono の DataGridView は連結したままの新しい行で入力を落とすので、
+// その一行に入った値で連結先に行を足す。
 namespace GrapeCity.Win.MultiRow
 {
     using System;
+    using System.ComponentModel;
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
@@ -16,18 +19,33 @@ namespace GrapeCity.Win.MultiRow
 
     public class GcMultiRow : Panel
     {
-        private readonly DataGridView grid = new DataGridView();
+        private readonly DataGridView grid = new DataGridView { Name = "rows", Dock = DockStyle.Fill };
+        private readonly DataGridView newRow = new DataGridView { Name = "newRow", Dock = DockStyle.Bottom, ScrollBars = ScrollBars.None };
         private Template template;
 
         public event EventHandler<CellEventArgs> CellContentClick;
 
         public GcMultiRow()
         {
-            grid.Dock = DockStyle.Fill;
-            grid.AutoGenerateColumns = false;
-            grid.ColumnHeadersVisible = false;
+            foreach (DataGridView view in new[] { grid, newRow })
+            {
+                view.AutoGenerateColumns = false;
+                view.ColumnHeadersVisible = false;
+                view.AllowUserToAddRows = false;
+            }
             grid.RowPrePaint += NumberRow;
+            newRow.CellValueChanged += AddRow;
             Controls.Add(grid);
+            Controls.Add(newRow);
+        }
+
+        /// <summary>
+        /// 新しい行を入力する行を出すか
+        /// </summary>
+        public bool AllowUserToAddRows
+        {
+            get { return newRow.Visible; }
+            set { newRow.Visible = value; }
         }
 
         public object DataSource
@@ -37,11 +55,12 @@ namespace GrapeCity.Win.MultiRow
         }
 
         /// <summary>
-        /// 編集中のセルの値を確定する
+        /// 編集中のセルの値を確定する（新しい行の入力も）
         /// </summary>
         public bool EndEdit()
         {
-            return grid.EndEdit();
+            bool rows = grid.EndEdit();
+            return newRow.EndEdit() && rows;
         }
 
         public Template Template
@@ -50,34 +69,43 @@ namespace GrapeCity.Win.MultiRow
             set
             {
                 template = value;
-                Controls.Clear();
-                Controls.Add(grid);
+                foreach (Panel header in Controls.OfType<Panel>().ToList())
+                {
+                    Controls.Remove(header);
+                }
                 foreach (ColumnHeaderSection section in template.ColumnHeaders)
                 {
                     Controls.Add(HeaderPanel(section));
                 }
-                grid.Columns.Clear();
-                grid.RowHeadersVisible = false;
-                grid.RowTemplate.Height = template.Row.Height;
-                Apply(grid.DefaultCellStyle, template.RowsDefaultCellStyle);
-                Apply(grid.AlternatingRowsDefaultCellStyle, template.AlternatingRowsDefaultCellStyle);
-                foreach (Cell cell in template.Row.Cells.Where(c => c.Visible).OrderBy(c => c.Location.X))
+                foreach (DataGridView view in new[] { grid, newRow })
                 {
-                    if (cell is RowHeaderCell)
+                    view.Rows.Clear();
+                    view.Columns.Clear();
+                    view.RowHeadersVisible = false;
+                    view.RowTemplate.Height = template.Row.Height;
+                    Apply(view.DefaultCellStyle, template.RowsDefaultCellStyle);
+                    Apply(view.AlternatingRowsDefaultCellStyle, template.AlternatingRowsDefaultCellStyle);
+                    foreach (Cell cell in template.Row.Cells.Where(c => c.Visible).OrderBy(c => c.Location.X))
                     {
-                        grid.RowHeadersVisible = true;
-                        grid.RowHeadersWidth = cell.Location.X + cell.Size.Width;
-                        continue;
+                        if (cell is RowHeaderCell)
+                        {
+                            view.RowHeadersVisible = true;
+                            view.RowHeadersWidth = cell.Location.X + cell.Size.Width;
+                            continue;
+                        }
+                        if (cell.DataField == null) continue;
+                        DataGridViewColumn column = cell is CheckBoxCell
+                            ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        column.Name = cell.Name;
+                        column.DataPropertyName = cell.DataField;
+                        column.Width = cell.Size.Width;
+                        Apply(column.DefaultCellStyle, cell.Style);
+                        view.Columns.Add(column);
                     }
-                    if (cell.DataField == null) continue;
-                    DataGridViewColumn column = cell is CheckBoxCell
-                        ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
-                    column.Name = cell.Name;
-                    column.DataPropertyName = cell.DataField;
-                    column.Width = cell.Size.Width;
-                    Apply(column.DefaultCellStyle, cell.Style);
-                    grid.Columns.Add(column);
                 }
+                newRow.Rows.Add();
+                newRow.Rows[0].HeaderCell.Value = "*";
+                newRow.Height = template.Row.Height + 4;
             }
         }
 
@@ -127,11 +155,37 @@ namespace GrapeCity.Win.MultiRow
             if (source.Font != null) target.Font = source.Font;
         }
 
+        // 新しい行に入った値で連結先に行を足し、入力の行を空にする
+        private void AddRow(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewRow entered = newRow.Rows[e.RowIndex];
+            if (Empty(entered.Cells[e.ColumnIndex].Value)) return;
+            CurrencyManager manager = (CurrencyManager)BindingContext[grid.DataSource];
+            manager.AddNew();
+            PropertyDescriptorCollection fields = manager.GetItemProperties();
+            foreach (DataGridViewCell cell in entered.Cells)
+            {
+                if (!Empty(cell.Value)) fields[cell.OwningColumn.DataPropertyName].SetValue(manager.Current, cell.Value);
+            }
+            manager.EndCurrentEdit();
+            //Mono の DataGridView は AddNew の行を二重に出すので、一覧を読み直させる
+            manager.Refresh();
+            foreach (DataGridViewCell cell in entered.Cells)
+            {
+                cell.Value = null;
+            }
+        }
+
+        private static bool Empty(object value)
+        {
+            return string.IsNullOrEmpty(Convert.ToString(value));
+        }
+
         // 行ヘッダーに行番号を出す
         private void NumberRow(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             DataGridViewRow row = grid.Rows[e.RowIndex];
-            string number = row.IsNewRow ? "" : (e.RowIndex + 1).ToString();
+            string number = (e.RowIndex + 1).ToString();
             if (!number.Equals(row.HeaderCell.Value)) row.HeaderCell.Value = number;
         }
     }

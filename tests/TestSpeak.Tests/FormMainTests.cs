@@ -20,9 +20,9 @@ namespace TestSpeak.Tests
             Assert.Equal(new[] { "apple", "book" }, Ui.Words(grid));
             grid.Rows[0].Cells["textBoxCell3"].Value = "りんご";
             grid.Rows[1].Cells["checkBoxCell1"].Value = true;
-            //新しい単語の行に移って入力する
-            grid.CurrentCell = grid.Rows[2].Cells["textBoxCell1"];
-            grid.Rows[2].Cells["textBoxCell1"].Value = "cherry";
+            //新しい単語の行に入力すると一覧に加わる
+            Ui.Grid(form, "gcMultiRow1", "newRow").Rows[0].Cells["textBoxCell1"].Value = "cherry";
+            Assert.Equal(new[] { "apple", "book", "cherry" }, Ui.Words(grid));
             form.Close();
 
             using (FbConnection con = new FbConnection(AppGlobals.conString))

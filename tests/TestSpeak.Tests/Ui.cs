@@ -38,9 +38,12 @@ namespace TestSpeak.Tests
             return form;
         }
 
-        internal static DataGridView Grid(Form form, string name)
+        /// <summary>
+        /// 一覧（part が "rows"）か新しい単語を入力する行（"newRow"）
+        /// </summary>
+        internal static DataGridView Grid(Form form, string name, string part = "rows")
         {
-            return form.Controls[name].Controls.OfType<DataGridView>().Single();
+            return (DataGridView)form.Controls[name].Controls[part];
         }
 
         /// <summary>
@@ -82,8 +85,7 @@ namespace TestSpeak.Tests
         /// </summary>
         internal static string[] Words(DataGridView grid)
         {
-            //最後の行は新しい単語を入力する行
-            return grid.Rows.Cast<DataGridViewRow>().Take(grid.RowCount - 1)
+            return grid.Rows.Cast<DataGridViewRow>()
                 .Select(r => Convert.ToString(r.Cells["textBoxCell1"].Value)).ToArray();
         }
 
