@@ -28,6 +28,22 @@ namespace TestSpeak
         {
             InitializeComponent();
             AppGlobals.mainForm = this;
+
+            //Mono のプレビューの印刷ボタン（ToolBar の最初のボタン）は印刷しないので、ここで印刷する
+            foreach (Control control in printPreviewDialog1.Controls)
+            {
+                if (control is ToolBar toolBar)
+                {
+                    toolBar.ButtonClick += (s, e) =>
+                    {
+                        if (e.Button == toolBar.Buttons[0])
+                        {
+                            printDocument1.PrintController = new StandardPrintController();
+                            printDocument1.Print();
+                        }
+                    };
+                }
+            }
         }
 
         static FormMain()
@@ -175,15 +191,23 @@ namespace TestSpeak
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             DataView view = AppGlobals.displyDataTable.DefaultView;
+            //プリンターにはポイント単位で描く（Mono は 1/100 インチ単位だとプリンターの文字の位置がずれる）
+            float scale = 1F;
+            if (!printDocument1.PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                scale = 0.72F;
+            }
+            float left = e.MarginBounds.Left * scale;
             using (Font font = new Font("MS UI Gothic", 12F))
             {
                 float height = font.GetHeight(e.Graphics);
-                float y = e.MarginBounds.Top;
-                while (printLine < view.Count && y + height <= e.MarginBounds.Bottom)
+                float y = e.MarginBounds.Top * scale;
+                while (printLine < view.Count && y + height <= e.MarginBounds.Bottom * scale)
                 {
-                    e.Graphics.DrawString(view[printLine]["TANGO"].ToString(), font, Brushes.Black, e.MarginBounds.Left, y);
-                    e.Graphics.DrawString(view[printLine]["HATUON"].ToString(), font, Brushes.Black, e.MarginBounds.Left + 200, y);
-                    e.Graphics.DrawString(view[printLine]["YAKU"].ToString(), font, Brushes.Black, e.MarginBounds.Left + 400, y);
+                    e.Graphics.DrawString(view[printLine]["TANGO"].ToString(), font, Brushes.Black, left, y);
+                    e.Graphics.DrawString(view[printLine]["HATUON"].ToString(), font, Brushes.Black, left + 200 * scale, y);
+                    e.Graphics.DrawString(view[printLine]["YAKU"].ToString(), font, Brushes.Black, left + 400 * scale, y);
                     y += height;
                     printLine++;
                 }

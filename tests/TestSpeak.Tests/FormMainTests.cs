@@ -2,9 +2,9 @@ namespace TestSpeak.Tests
 {
     using System;
     using System.Diagnostics;
-    using System.Drawing.Printing;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
     using FirebirdSql.Data.FirebirdClient;
@@ -61,23 +61,23 @@ namespace TestSpeak.Tests
         }
 
         [Fact]
-        public void PrintLaysTheWordsShownOnThePage()
+        public void PrintLaysTheWordsShownOnThePages()
         {
-            string[][] words = Enumerable.Range(1, 30).Select(i => new[] { "word" + i, i == 7 ? "ISOBOETA" : null }).ToArray();
+            //１ページに入りきらない数の単語
+            string[][] words = Enumerable.Range(1, 60).Select(i => new[] { "word" + i, i == 7 ? "ISOBOETA" : null }).ToArray();
             FormMain form = Ui.OpenWith(words);
             Ui.Click(form, "btnMadaCell");
 
-            //プレビューの文書を既定のプリンター（cups-pdf）に印刷して、できた PDF の文字を読む
+            //プレビューの印刷ボタンで既定のプリンター（cups-pdf）に印刷して、できた PDF の文字を読む
             //cups-pdf は印刷した人の（passwd の）ホームの PDF フォルダーに書く。テストの HOME は別のフォルダー
             string home = File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
             string folder = Path.Combine(home, "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
             Ui.WhileOpen("PrintPreviewDialog", () => Ui.Click(form, "buttonCellInsatu"), preview =>
             {
-                //プレビューの印刷ボタンと同じく、プリンターへ送る印刷にする
-                PrintDocument document = ((PrintPreviewDialog)preview).Document;
-                document.PrintController = new StandardPrintController();
-                document.Print();
+                ToolBar toolBar = preview.Controls.OfType<ToolBar>().First();
+                typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(toolBar, new object[] { new ToolBarButtonClickEventArgs(toolBar.Buttons[0]) });
             });
             form.Close();
             string pdf = null;
@@ -90,7 +90,7 @@ namespace TestSpeak.Tests
             Thread.Sleep(500);
             Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string[] pages = pdftotext.StandardOutput.ReadToEnd().Split('\f').Where(p => p.Trim() != "").ToArray();
-            Assert.Single(pages);
+            Assert.Equal(2, pages.Length);
             string[] printed = pages.SelectMany(p => p.Split(new[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries)).ToArray();
             Assert.Equal(words.Where(w => w[1] == null).Select(w => w[0]), printed);
         }
