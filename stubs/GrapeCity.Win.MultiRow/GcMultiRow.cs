@@ -109,6 +109,37 @@ namespace GrapeCity.Win.MultiRow
             }
         }
 
+        /// <summary>
+        /// フォームの拡大（AutoScaleMode.Font）に合わせて、列ヘッダーのセルと同じように
+        /// 行の列幅・行ヘッダーの幅・行の高さも拡大する
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (DataGridView view in new[] { grid, newRow })
+            {
+                // 列の左右の端を左からの位置で丸めて、右の列ほどずれていかないようにする
+                int left = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
+                if (view.RowHeadersVisible) view.RowHeadersWidth = Scaled(left, factor.Width);
+                foreach (DataGridViewColumn column in view.Columns)
+                {
+                    int right = left + column.Width;
+                    column.Width = Scaled(right, factor.Width) - Scaled(left, factor.Width);
+                    left = right;
+                }
+                view.RowTemplate.Height = Scaled(view.RowTemplate.Height, factor.Height);
+                foreach (DataGridViewRow row in view.Rows)
+                {
+                    row.Height = Scaled(row.Height, factor.Height);
+                }
+            }
+        }
+
+        private static int Scaled(int length, float factor)
+        {
+            return (int)Math.Round(length * factor);
+        }
+
         private Panel HeaderPanel(ColumnHeaderSection section)
         {
             Panel panel = new Panel { Dock = DockStyle.Top, Height = section.Height, BackColor = section.BackColor };
