@@ -266,7 +266,7 @@ namespace TestSpeak
                 @"Software\Microsoft\Internet Explorer\Version Vector");
             if (key != null && key.GetValue("IE") != null)
             {
-                return key.GetValue("IE").ToString().Substring(0, 1);
+                return key.GetValue("IE").ToString().Split('.')[0];
             }
             return string.Empty;
         }
@@ -361,6 +361,10 @@ namespace TestSpeak
                     ofd.Filter =
                         "";
                     break;
+                case FileFilterKind.TXTFile:
+                    ofd.Filter =
+                        "データファイル(*.txt)|*.txt";
+                    break;
                 case FileFilterKind.MdbFile:
                     ofd.Filter =
                         "データファイル(*.mdb)|*.mdb";
@@ -419,6 +423,10 @@ namespace TestSpeak
                 case FileFilterKind.AllFile:
                     ofd.Filter =
                         "";
+                    break;
+                case FileFilterKind.TXTFile:
+                    ofd.Filter =
+                        "データファイル(*.txt)|*.txt";
                     break;
                 case FileFilterKind.MdbFile:
                     ofd.Filter =
@@ -480,6 +488,10 @@ namespace TestSpeak
                 case FileFilterKind.AllFile:
                     ofd.Filter =
                         "";
+                    break;
+                case FileFilterKind.TXTFile:
+                    ofd.Filter =
+                        "データファイル(*.txt)|*.txt";
                     break;
                 case FileFilterKind.MdbFile:
                     ofd.Filter =
@@ -544,7 +556,7 @@ namespace TestSpeak
 
         public static void Message(long elapsedMilliseconds)
         {
-            MessageBox.Show("実験", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(elapsedMilliseconds.ToString(), "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         public static bool Message(string me,MessageIcon w)

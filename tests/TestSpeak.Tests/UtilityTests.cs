@@ -4,6 +4,7 @@ namespace TestSpeak.Tests
     using System.Net;
     using System.Text;
     using System.Threading.Tasks;
+    using Microsoft.Win32;
     using Xunit;
 
     public class UtilityTests
@@ -47,6 +48,17 @@ namespace TestSpeak.Tests
             Assert.Equal(-1, Utility.ToInt32("abc"));
             Assert.Equal(2.5, Utility.ToDouble("2.5"));
             Assert.Equal(-1, Utility.ToDouble("abc"));
+        }
+
+        [Fact]
+        public void GetIeVersionGivesTheWholeMajorVersion()
+        {
+            // Mono の LocalMachine は MONO_REGISTRY_PATH (test.runsettings) のフォルダに置かれる
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Internet Explorer\Version Vector"))
+            {
+                key.SetValue("IE", "11.0000");
+            }
+            Assert.Equal("11", Utility.GetIeVersion());
         }
 
         [Fact]
