@@ -277,11 +277,11 @@ namespace TestSpeak
         {
             get
             {
-                return s;
+                return path;
             }
 
         }
-        private static string s = "";
+        private static string path = "";
 
 
         #region ファイルダイアログ
